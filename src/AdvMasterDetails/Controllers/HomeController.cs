@@ -23,9 +23,7 @@ namespace AdvMasterDetails.Controllers
                 ProductCategoriesList = context.Categories.OrderBy(a => a.CategortyName).ToList();
             }
 
-            JsonResult result = new JsonResult { Data = ProductCategoriesList, JsonRequestBehavior = JsonRequestBehavior.AllowGet };
-            
-            return result;
+            return new JsonResult { Data = ProductCategoriesList, JsonRequestBehavior = JsonRequestBehavior.AllowGet };
 
         }
         public JsonResult getProducts(int categoryID)
@@ -37,9 +35,7 @@ namespace AdvMasterDetails.Controllers
                 ProductsList = context.Products.Where(a => a.CategoryID.Equals(categoryID)).OrderBy(a => a.ProductName).ToList();
             }
 
-            JsonResult result = new JsonResult { Data = ProductsList, JsonRequestBehavior = JsonRequestBehavior.AllowGet };
-            
-            return result;
+            return new JsonResult { Data = ProductsList, JsonRequestBehavior = JsonRequestBehavior.AllowGet };
 
         }
 
